@@ -1,25 +1,15 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using Privirio.Trade.HangCtrl.Page.AccountHold;
-using Privirio.Trade.HangCtrl.Page.QuickOperate;
-using Privirio.Trade.HangCtrl.Page.RiskChecking;
-using Privirio.Trade.Query.Page.Fund;
-using Privirio.Trade.Query.Page.StockHold;
 using PRIVIRIO.Controls.ViewModel;
 using COM.Layout.LayoutOperation;
-using Privirio.SpotSale.T2;
-using Privirio.SpotSale.Pickup.ForceSale;
 using Privirio.SpotSale.EntrustAll;
 using Galriro.SpotSale.T2.SetView;
 using Galriro.SpotSale.T2.CommonViewModel;
-using Privirio.Trade.HangCtrl.Page.IPOApply;
 using Galriro.SpotSale.T2;
 using Galriro.SpotSale.T2.Page;
 using PRIVIRIO.Controls.ViewModel;
 using COM.Layout.LayoutOperation;
-using Galriro.SpotSale.T2.Page.SpotSale_T2;
-using Privirio.Trade.HangCtrl.Page.IPOResult;
 
 
 namespace Galriro.Trade.MainViewModel

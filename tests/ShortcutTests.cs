@@ -1,0 +1,23 @@
+using System.Windows.Input;
+using COM.Model;
+using Galriro.SpotSale.T2;
+using Privirio.Trade.HangCtrl;
+using Xunit;
+
+namespace Galriro.Trade.Tests
+{
+    public class ShortcutTests
+    {
+        [Fact]
+        public void EachShortcutKeyOpensItsPageAndOtherKeysNone()
+        {
+            Assert.Equal(GlobalConst.ENT_BUY, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutBuy));
+            Assert.Equal(GlobalConst.ENT_SELL, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutSell));
+            Assert.Equal(GlobalConst.ENT_KILL_ORDER, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutCancel));
+            Assert.Equal(GlobalConst.ASSET_HOLD, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutHold));
+            Assert.Equal(GlobalConst.ASSET_TODAY_ORDER, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutOrder));
+            Assert.Equal(GlobalConst.ASSET_TODAY_DEAL, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutDeal));
+            Assert.Equal(-1, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(Key.A));
+        }
+    }
+}
