@@ -62,9 +62,11 @@ namespace HangHost
                     ShowPage(id);
                 }
             }
-            else if ((id = vm.GetQuickKeyId(e.Key)) != -1)
+            else
             {
-                ShowPage(id);
+                id = vm.GetQuickKeyId(e.Key);
+                if (id != -1)
+                    ShowPage(id);
             }
         }
 
