@@ -8,8 +8,6 @@ using Galriro.SpotSale.T2.SetView;
 using Galriro.SpotSale.T2.CommonViewModel;
 using Galriro.SpotSale.T2;
 using Galriro.SpotSale.T2.Page;
-using PRIVIRIO.Controls.ViewModel;
-using COM.Layout.LayoutOperation;
 
 
 namespace Galriro.Trade.MainViewModel
