@@ -17,24 +17,24 @@ namespace Galriro.SpotSale.T2
             /// <summary>
             /// 获取快捷键对应的动作
             /// </summary>
-            /// <param name="shutKey"></param>
+            /// <param name="shortCutKey"></param>
             /// <returns></returns>
-            public static int GetBusinessID(Key shutKey)
+            public static int GetBusinessID(Key shortCutKey)
             {
                 // -1 means the key matches no shortcut; the checks run in order, so if two settings
                 // share a key, the earlier page wins.
                 var id = -1;
-                if (shutKey == HangSettings.ShortCutBuy)
+                if (shortCutKey == HangSettings.ShortCutBuy)
                     id = GlobalConst.ENT_BUY;
-                else if (shutKey == HangSettings.ShortCutSell)
+                else if (shortCutKey == HangSettings.ShortCutSell)
                     id = GlobalConst.ENT_SELL;
-                else if (shutKey == HangSettings.ShortCutCancel)
+                else if (shortCutKey == HangSettings.ShortCutCancel)
                     id = GlobalConst.ENT_KILL_ORDER;
-                else if (shutKey == HangSettings.ShortCutHold)
+                else if (shortCutKey == HangSettings.ShortCutHold)
                     id = GlobalConst.ASSET_HOLD;
-                else if (shutKey == HangSettings.ShortCutOrder)
+                else if (shortCutKey == HangSettings.ShortCutOrder)
                     id = GlobalConst.ASSET_TODAY_ORDER;
-                else if (shutKey == HangSettings.ShortCutDeal)
+                else if (shortCutKey == HangSettings.ShortCutDeal)
                     id = GlobalConst.ASSET_TODAY_DEAL;
             
                 return id;
