@@ -54,7 +54,7 @@ namespace Galriro.Trade.MainViewModel
         {
             // The key is translated into a business id, which callers then pass to GetPage, so
             // both lookups must use the same numbering.
-            return ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(shortCutKey);
+            return ShortCutManage.OpenBusinessViewModel.GetBusinessID(shortCutKey);
         }
 
         /// <summary>

@@ -11,13 +11,13 @@ namespace Galriro.Trade.Tests
         [Fact]
         public void EachShortcutKeyOpensItsPageAndOtherKeysNone()
         {
-            Assert.Equal(GlobalConst.ENT_BUY, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutBuy));
-            Assert.Equal(GlobalConst.ENT_SELL, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutSell));
-            Assert.Equal(GlobalConst.ENT_KILL_ORDER, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutCancel));
-            Assert.Equal(GlobalConst.ASSET_HOLD, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutHold));
-            Assert.Equal(GlobalConst.ASSET_TODAY_ORDER, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutOrder));
-            Assert.Equal(GlobalConst.ASSET_TODAY_DEAL, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutDeal));
-            Assert.Equal(-1, ShotCurrencyManage.OpenBusinessViewModel.GetBusinessID(Key.A));
+            Assert.Equal(GlobalConst.ENT_BUY, ShortCutManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutBuy));
+            Assert.Equal(GlobalConst.ENT_SELL, ShortCutManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutSell));
+            Assert.Equal(GlobalConst.ENT_KILL_ORDER, ShortCutManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutCancel));
+            Assert.Equal(GlobalConst.ASSET_HOLD, ShortCutManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutHold));
+            Assert.Equal(GlobalConst.ASSET_TODAY_ORDER, ShortCutManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutOrder));
+            Assert.Equal(GlobalConst.ASSET_TODAY_DEAL, ShortCutManage.OpenBusinessViewModel.GetBusinessID(HangSettings.ShortCutDeal));
+            Assert.Equal(-1, ShortCutManage.OpenBusinessViewModel.GetBusinessID(Key.A));
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Galriro.SpotSale.T2
     /// <summary>
     /// 快捷键管理
     /// </summary>
-    public static class ShotCurrencyManage
+    public static class ShortCutManage
     {
         /// <summary>
         /// 打开业务界面的快捷键
