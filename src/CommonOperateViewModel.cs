@@ -36,7 +36,7 @@ namespace Galriro.SpotSale.T2.CommonViewModel
         /// <summary>
         /// 只挂牌 不需要右侧走势图，所以这个类获取走势图布局时直接返回
         /// </summary>
-        public LayoutOperation.TrendState BackGroudLayout
+        public LayoutOperation.TrendState BackgroundLayout
         {
             get
             {

@@ -71,7 +71,7 @@ namespace Galriro.Trade.MainViewModel
         public override TrendState GetTradeLayout()
         {
             // Returns the layout state held in the shared config, not a copy kept by this window.
-            return CommonOperateViewModel.Instance.Config.BackGroudLayout;
+            return CommonOperateViewModel.Instance.Config.BackgroundLayout;
         }
 
         /// <summary>
