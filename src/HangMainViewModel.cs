@@ -50,11 +50,11 @@ namespace Galriro.Trade.MainViewModel
         /// <summary>
         /// 根据快捷键获取对应业务界面的id
         /// </summary>
-        public override int GetQuickKeyId(Key shortCutKey)
+        public override int GetQuickKeyId(Key shutKey)
         {
             // The key is translated into a business id, which callers then pass to GetPage, so
             // both lookups must use the same numbering.
-            return ShortCutManage.OpenBusinessViewModel.GetBusinessID(shortCutKey);
+            return ShortCutManage.OpenBusinessViewModel.GetBusinessID(shutKey);
         }
 
         /// <summary>

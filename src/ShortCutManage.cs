@@ -17,24 +17,24 @@ namespace Galriro.SpotSale.T2
             /// <summary>
             /// 获取快捷键对应的动作
             /// </summary>
-            /// <param name="shortCutKey"></param>
+            /// <param name="shutKey"></param>
             /// <returns></returns>
-            public static int GetBusinessID(Key shortCutKey)
+            public static int GetBusinessID(Key shutKey)
             {
                 // -1 means the key matches no shortcut; the checks run in order, so if two settings
                 // share a key, the earlier page wins.
                 var id = -1;
-                if (shortCutKey == HangSettings.ShortCutBuy)
+                if (shutKey == HangSettings.ShortCutBuy)
                     id = GlobalConst.ENT_BUY;
-                else if (shortCutKey == HangSettings.ShortCutSell)
+                else if (shutKey == HangSettings.ShortCutSell)
                     id = GlobalConst.ENT_SELL;
-                else if (shortCutKey == HangSettings.ShortCutCancel)
+                else if (shutKey == HangSettings.ShortCutCancel)
                     id = GlobalConst.ENT_KILL_ORDER;
-                else if (shortCutKey == HangSettings.ShortCutHold)
+                else if (shutKey == HangSettings.ShortCutHold)
                     id = GlobalConst.ASSET_HOLD;
-                else if (shortCutKey == HangSettings.ShortCutOrder)
+                else if (shutKey == HangSettings.ShortCutOrder)
                     id = GlobalConst.ASSET_TODAY_ORDER;
-                else if (shortCutKey == HangSettings.ShortCutDeal)
+                else if (shutKey == HangSettings.ShortCutDeal)
                     id = GlobalConst.ASSET_TODAY_DEAL;
             
                 return id;

@@ -28,7 +28,7 @@ namespace PRIVIRIO.Controls.ViewModel
 
         public abstract Page GetPage(int id);
         public abstract int GetLatestID();
-        public abstract int GetQuickKeyId(Key shortCutKey);
+        public abstract int GetQuickKeyId(Key shutKey);
         public abstract Window GetSysWind();
         public abstract TrendState GetTradeLayout();
         public abstract string GetSetStr();
